@@ -1,0 +1,96 @@
+namespace MVVM.Sample.UI.Attached 
+{
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.Text;
+	using global::System.Windows;
+	using global::System.Windows.Controls;
+	using global::System.Windows.Media;
+	using global::System.Windows.Controls.Primitives;
+	using global::System.Diagnostics;
+	using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+
+
+    /// <summary>
+    ///This type is used to test the private members of type 'MVVM.Sample.UI.Attached.GridViewColumnStarSizing'.
+    ///</summary>
+	[ShadowingAttribute("MVVM.Sample.UI.Attached.GridViewColumnStarSizing")]
+    public class GridViewColumnStarSizing_Accessor : BaseShadow
+    {    
+                
+        #region Eigenschaft ShadowedType
+        protected static PrivateType m_privateType;
+    
+        static GridViewColumnStarSizing_Accessor()
+        {
+			m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Attached.GridViewColumnStarSizing");
+        }
+
+        public GridViewColumnStarSizing_Accessor(PrivateObject a) : 
+                base(a)
+        {
+        }
+        
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+        #endregion
+        
+        #region Ctor Accessor
+        public static GridViewColumnStarSizing_Accessor AttachShadow(object a)
+        {
+            return new GridViewColumnStarSizing_Accessor(new PrivateObject(a, m_privateType));
+        }
+        #endregion
+
+        #region Methode SetIsEnabled Accessor
+        [ShadowingAttribute("SetIsEnabled@2")]
+		public static void SetIsEnabled(
+			System.Windows.DependencyObject element, 
+			bool value)
+		{
+			Type[] a = new Type[2] { typeof(DependencyObject), typeof(bool) };
+			object[] b = new object[2] { element, value };
+			m_privateType.InvokeStatic("SetIsEnabled", a, b);
+		}
+        #endregion
+
+        #region Methode GetIsEnabled Accessor
+        [ShadowingAttribute("GetIsEnabled@1")]
+		public static bool GetIsEnabled(System.Windows.DependencyObject element)
+		{
+			Type[] a = new Type[1] { typeof(DependencyObject) };
+			object[] b = new object[1] { element };
+			return (bool)m_privateType.InvokeStatic("GetIsEnabled", a, b);
+		}
+        #endregion
+
+        #region Methode OnIsEnabledChanged Accessor
+        [ShadowingAttribute("OnIsEnabledChanged@2")]
+		public static void OnIsEnabledChanged(
+			System.Windows.DependencyObject obj, 
+			System.Windows.DependencyPropertyChangedEventArgs args)
+		{
+			Type[] a = new Type[2] { typeof(DependencyObject), typeof(DependencyPropertyChangedEventArgs) };
+			object[] b = new object[2] { obj, args };
+			m_privateType.InvokeStatic("OnIsEnabledChanged", a, b);
+		}
+        #endregion
+
+        #region Eigenschaft ShadowingAttribute("IsEnabledProperty")]
+        [ShadowingAttribute("IsEnabledProperty")]
+		public static System.Windows.DependencyProperty IsEnabledProperty
+		{
+			get
+			{
+				return (System.Windows.DependencyProperty )m_privateType.GetStaticField("IsEnabledProperty");
+			}
+		}        
+        #endregion
+    }
+}

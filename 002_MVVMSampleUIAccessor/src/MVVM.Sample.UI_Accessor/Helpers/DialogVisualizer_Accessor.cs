@@ -1,0 +1,317 @@
+namespace MVVM.Sample.UI.Helpers
+{
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+    [ShadowingAttribute("MVVM.Sample.UI.Helpers.DialogVisualizer")]
+    public class DialogVisualizer_Accessor : BaseShadow, IDialogVisualizer_Accessor
+    {
+        protected static PrivateType m_privateType;
+
+        // ----------------------------------------
+        // Type Constructor
+
+        static DialogVisualizer_Accessor()
+        {
+            m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Helpers.DialogVisualizer");
+        }
+
+        // ----------------------------------------
+        // Constructor
+
+        public DialogVisualizer_Accessor(PrivateObject a)
+            : 
+                base(a)
+        {
+        }
+
+        // ----------------------------------------
+        // PrivateType property
+
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+
+        public static DialogVisualizer_Accessor AttachShadow(object a)
+        {
+            return new DialogVisualizer_Accessor(new PrivateObject(a, m_privateType));
+        }
+
+        //------------------------------
+        // Method -- FindType
+
+        [ShadowingAttribute("FindType@1")]
+        public static System.Type FindType(string typeName)
+        {
+            System.Type[] a = new System.Type[1];
+            object[] b = new object[1];
+            a[0] = typeof(string);
+            b[0] = typeName;
+            return ((System.Type)(object)m_privateType.InvokeStatic("FindType", a, b));
+        }
+
+        //------------------------------
+        // Method -- Register
+
+        [ShadowingAttribute("Register@1")]
+        public void Register(System.Collections.Generic.Dictionary<string, System.Type> startupData)
+        {
+            System.Type[] a = new System.Type[1];
+            object[] b = new object[1];
+            a[0] = typeof(System.Collections.Generic.Dictionary<string, System.Type>);
+            b[0] = startupData;
+            m_privateObject.Invoke("Register", a, b);
+        }
+
+        //------------------------------
+        // Method -- Register
+
+        [ShadowingAttribute("Register@2")]
+        public void Register(string key, System.Type winType)
+        {
+            System.Type[] a = new System.Type[2];
+            object[] b = new object[2];
+            a[0] = typeof(string);
+            a[1] = typeof(System.Type);
+            b[0] = key;
+            b[1] = winType;
+            m_privateObject.Invoke("Register", a, b);
+        }
+
+        //------------------------------
+        // Method -- Unregister
+
+        [ShadowingAttribute("Unregister@1")]
+        public bool Unregister(string key)
+        {
+            System.Type[] a = new System.Type[1];
+            object[] b = new object[1];
+            a[0] = typeof(string);
+            b[0] = key;
+            return ((bool)(object)m_privateObject.Invoke("Unregister", a, b));
+        }
+
+        //------------------------------
+        // Method -- Show
+
+        [ShadowingAttribute("Show@3")]
+        public bool Show(string key, bool setOwner, System.EventHandler<UICompletedEventArgs> completedProc)
+        {
+            System.Type[] a = new System.Type[3];
+            object[] b = new object[3];
+            a[0] = typeof(string);
+            a[1] = typeof(bool);
+            a[2] = typeof(System.EventHandler<UICompletedEventArgs>);
+            b[0] = key;
+            b[1] = setOwner;
+            b[2] = completedProc;
+            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+        }
+
+        //------------------------------
+        // Method -- ShowDialog
+
+        [ShadowingAttribute("ShowDialog@1")]
+        public System.Nullable<bool> ShowDialog(string key)
+        {
+            System.Type[] a = new System.Type[1];
+            object[] b = new object[1];
+            a[0] = typeof(string);
+            b[0] = key;
+            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+        }
+
+        //------------------------------
+        // Method -- Show
+
+        [ShadowingAttribute("Show@4")]
+        public bool Show(string key, object state, bool setOwner, System.EventHandler<UICompletedEventArgs> completedProc)
+        {
+            System.Type[] a = new System.Type[4];
+            object[] b = new object[4];
+            a[0] = typeof(string);
+            a[1] = typeof(object);
+            a[2] = typeof(bool);
+            a[3] = typeof(System.EventHandler<UICompletedEventArgs>);
+            b[0] = key;
+            object[] d = b;
+            int e = 1;
+            object g = state;
+            if ((state != null))
+            {
+                object c = g;
+                BaseShadow f = c as BaseShadow;
+                if ((c is BaseShadow))
+                {
+                    g = f.Target;
+                }
+                else
+                {
+                    g = c;
+                }
+            }
+            d[e] = g;
+            b[2] = setOwner;
+            b[3] = completedProc;
+            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+        }
+
+        //------------------------------
+        // Method -- ShowDialog
+
+        [ShadowingAttribute("ShowDialog@2")]
+        public System.Nullable<bool> ShowDialog(string key, object state)
+        {
+            System.Type[] a = new System.Type[2];
+            object[] b = new object[2];
+            a[0] = typeof(string);
+            a[1] = typeof(object);
+            b[0] = key;
+            object[] d = b;
+            int e = 1;
+            object g = state;
+            if ((state != null))
+            {
+                object c = g;
+                BaseShadow f = c as BaseShadow;
+                if ((c is BaseShadow))
+                {
+                    g = f.Target;
+                }
+                else
+                {
+                    g = c;
+                }
+            }
+            d[e] = g;
+            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+        }
+
+        //------------------------------
+        // Method -- CreateWindow
+
+        [ShadowingAttribute("CreateWindow@5")]
+        public System.Windows.Window CreateWindow(string key, object dataContext, bool setOwner, System.EventHandler<UICompletedEventArgs> completedProc, bool isModal)
+        {
+            System.Type[] a = new System.Type[5];
+            object[] b = new object[5];
+            a[0] = typeof(string);
+            a[1] = typeof(object);
+            a[2] = typeof(bool);
+            a[3] = typeof(System.EventHandler<UICompletedEventArgs>);
+            a[4] = typeof(bool);
+            b[0] = key;
+            object[] d = b;
+            int e = 1;
+            object g = dataContext;
+            if ((dataContext != null))
+            {
+                object c = g;
+                BaseShadow f = c as BaseShadow;
+                if ((c is BaseShadow))
+                {
+                    g = f.Target;
+                }
+                else
+                {
+                    g = c;
+                }
+            }
+            d[e] = g;
+            b[2] = setOwner;
+            b[3] = completedProc;
+            b[4] = isModal;
+            return ((System.Windows.Window)(object)m_privateObject.Invoke("CreateWindow", a, b));
+        }
+
+        //------------------------------
+        // Method -- CheckForDynamicRegisters
+
+        [ShadowingAttribute("CheckForDynamicRegisters@0")]
+        public void CheckForDynamicRegisters()
+        {
+            System.Type[] a = new System.Type[0];
+            object[] b = new object[0];
+            m_privateObject.Invoke("CheckForDynamicRegisters", a, b);
+        }
+
+        //------------------------------
+        // Field  -- _registeredWindows
+
+        [ShadowingAttribute("_registeredWindows")]
+        public System.Collections.Generic.Dictionary<string, System.Type> _registeredWindows
+        {
+            get
+            {
+                object a = m_privateObject.GetField("_registeredWindows");
+                System.Type b = typeof(System.Collections.Generic.Dictionary<string, System.Type>);
+                if (b.IsSubclassOf(typeof(BaseShadow)))
+                {
+                    System.Reflection.MethodInfo d = b.GetMethod("AttachShadow");
+                    object[] c = new object[1];
+                    c[0] = a;
+                    a = d.Invoke(null, c);
+                }
+                return ((System.Collections.Generic.Dictionary<string, System.Type>)(object)((System.Collections.Generic.Dictionary<string, System.Type>)(a)));
+            }
+        }
+
+        //------------------------------
+        // Field  -- _locatedVisuals
+
+        [ShadowingAttribute("_locatedVisuals")]
+        public System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>> _locatedVisuals
+        {
+            get
+            {
+                object a = m_privateObject.GetField("_locatedVisuals");
+                System.Type b = typeof(System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>);
+                if (b.IsSubclassOf(typeof(BaseShadow)))
+                {
+                    System.Reflection.MethodInfo d = b.GetMethod("AttachShadow");
+                    object[] c = new object[1];
+                    c[0] = a;
+                    a = d.Invoke(null, c);
+                }
+                return ((System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>)(object)((System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>)(a)));
+            }
+
+            set
+            {
+                m_privateObject.SetField("_locatedVisuals", value);
+            }
+        }
+
+        //------------------------------
+        // Field  -- _haveLoadedVisuals
+
+        [ShadowingAttribute("_haveLoadedVisuals")]
+        public bool _haveLoadedVisuals
+        {
+            get
+            {
+                return ((bool)(object)m_privateObject.GetField("_haveLoadedVisuals"));
+            }
+
+            set
+            {
+                m_privateObject.SetField("_haveLoadedVisuals", value);
+            }
+        }
+
+        //------------------------------
+        // Field  -- MefLocatorKey
+
+        [ShadowingAttribute("MefLocatorKey")]
+        public static string MefLocatorKey
+        {
+            get
+            {
+                return ((string)(object)m_privateType.GetStaticField("MefLocatorKey"));
+            }
+        }
+    }
+}
