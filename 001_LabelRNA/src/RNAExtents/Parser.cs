@@ -13,7 +13,7 @@ namespace LabelRNA.Internal
 
         public bool IsHelix()
         {
-            if (this.Type == LabelType.HELIX_L ||
+            if (this.Type == LabelType.HELIX ||
                 this.Type == LabelType.KNOT)
                 return true;
             return false;

@@ -349,7 +349,7 @@ namespace LabelRNA.Internal
 						}
 
 						// Identify Interior Loops
-						else if (Bindings[Segments[start].End] >= 0 && Bindings[Segments[end].Start] < Bindings.Count() - 1 && BindingsToSegments[Bindings[Segments[start].End] - 1] == BindingsToSegments[Bindings[Segments[end].Start] + 1])
+						else if (Bindings[Segments[start].End] > 0 && Bindings[Segments[end].Start] < Bindings.Count() - 1 && BindingsToSegments[Bindings[Segments[start].End] - 1] == BindingsToSegments[Bindings[Segments[end].Start] + 1])
 						{
 							Label label = new Label();
 							Segments[i].Label = label;

@@ -10,5 +10,6 @@ namespace LabelRNA.Internal
         HAIRPIN = 5,
         INTERNAL = 6,
         MULTISTEM = 7,
+        KNOTHAIRPIN = 8,
     }
 }
