@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MVVM.Sample.UI
+{
+	public partial class App : Application
+	{
+	}
+}
