@@ -30,14 +30,7 @@ namespace MVVM.Sample.UI.Helpers
 		/// </summary>
 		public ICommand ColumnHeaderClickCommand
 		{
-			get
-			{
-				if (_ColumnHeaderClickCommand == null)
-				{
-					_ColumnHeaderClickCommand = new DelegateCommand(OnColumnHeaderClick, OnCanExecute_ColumnHeaderClick);
-				}
-				return _ColumnHeaderClickCommand;
-			}
+			get { return _ColumnHeaderClickCommand ?? (_ColumnHeaderClickCommand = new DelegateCommand(OnColumnHeaderClick, OnCanExecute_ColumnHeaderClick)); }
 		}
 
 		public DataTemplate OrtHeaderTemplate

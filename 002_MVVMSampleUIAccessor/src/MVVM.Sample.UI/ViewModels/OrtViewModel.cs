@@ -66,26 +66,12 @@ namespace MVVM.Sample.UI.ViewModels
 
 		public ICommand OkCommand
 		{
-			get
-			{
-				if (_OkCommand == null)
-				{
-					_OkCommand = new DelegateCommand(_ => OnOK(), _ => OnCanExecute_OK());
-				}
-				return _OkCommand;
-			}
+			get { return _OkCommand ?? (_OkCommand = new DelegateCommand(_ => OnOK(), _ => OnCanExecute_OK())); }
 		}
 
 		public ICommand CancelCommand
 		{
-			get
-			{
-				if (_CancelCommand == null)
-				{
-					_CancelCommand = new DelegateCommand(_ => OnCancel(), _ => OnCanExecute_Cancel());
-				}
-				return _CancelCommand;
-			}
+			get { return _CancelCommand ?? (_CancelCommand = new DelegateCommand(_ => OnCancel(), _ => OnCanExecute_Cancel())); }
 		}
 
 		public string Error
