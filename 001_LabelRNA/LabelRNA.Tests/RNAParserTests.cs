@@ -51,6 +51,21 @@ namespace LabelRNA.Tests
 				"FREE 9-10",
 				"FREE 15-16",
 			}, extents);
+
+			// ([)(])..(..).  the crawl from the knot to the last helix fails and is rolled back:
+			// 6-7 stays a free loop of the outer chain, not a multistem loop around the knot
+			extents = Extents(13, (0, 2), (1, 4), (3, 5), (8, 11));
+
+			Assert.Equal(new[]
+			{
+				"HELIX 0-0", "HELIX 2-2",
+				"KNOT 1-1", "KNOT 4-4",
+				"HELIX 3-3", "HELIX 5-5",
+				"FREE 6-7",
+				"HELIX 8-8", "HELIX 11-11",
+				"HAIRPIN 9-10",
+				"TAIL 12-12",
+			}, extents);
 		}
 
 		[Fact]

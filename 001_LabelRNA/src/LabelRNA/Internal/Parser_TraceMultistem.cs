@@ -49,14 +49,14 @@ namespace LabelRNA.Internal
 
 				if (!TraceMultistem1(start, temp))
 				{
-					if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+					if (Labels.Last().Segments.Count() > listSize)
 					{
-						Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+						Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 					}
 
-					if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+					if (Labels.Last().Touches.Count() > touchSize)
 					{
-						Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+						Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 					}
 
 					// When the helix was entered at its 5' end, the crawl may also go on from the end of that strand.
@@ -69,14 +69,14 @@ namespace LabelRNA.Internal
 
 					if (!TraceMultistem1(start, temp))
 					{
-						if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+						if (Labels.Last().Segments.Count() > listSize)
 						{
-							Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+							Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 						}
 
-						if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+						if (Labels.Last().Touches.Count() > touchSize)
 						{
-							Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+							Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 						}
 
 						return false;
@@ -148,14 +148,14 @@ namespace LabelRNA.Internal
 					temp = BindingsToSegments[pos].End + 1;
 					if (!TraceMultistem2(start, temp))
 					{
-						if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+						if (Labels.Last().Segments.Count() > listSize)
 						{
-							Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+							Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 						}
 
-						if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+						if (Labels.Last().Touches.Count() > touchSize)
 						{
-							Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+							Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 						}
 
 						return false;
@@ -166,14 +166,14 @@ namespace LabelRNA.Internal
 					temp = BindingsToSegments[pos].Label.Segments[1].End + 1;
 					if (!TraceMultistem2(start, temp))
 					{
-						if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+						if (Labels.Last().Segments.Count() > listSize)
 						{
-							Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+							Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 						}
 
-						if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+						if (Labels.Last().Touches.Count() > touchSize)
 						{
-							Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+							Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 						}
 
 						// When the helix was entered at its 5' end, the crawl may also go on from the end of that strand.
@@ -186,14 +186,14 @@ namespace LabelRNA.Internal
 
 						if (!TraceMultistem2(start, temp))
 						{
-							if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+							if (Labels.Last().Segments.Count() > listSize)
 							{
-								Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+								Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 							}
 
-							if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+							if (Labels.Last().Touches.Count() > touchSize)
 							{
-								Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+								Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 							}
 
 							return false;
@@ -269,28 +269,28 @@ namespace LabelRNA.Internal
 
 					if (!closed)
 					{
-						if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+						if (Labels.Last().Segments.Count() > listSize)
 						{
-							Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+							Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 						}
 
-						if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+						if (Labels.Last().Touches.Count() > touchSize)
 						{
-							Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+							Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 						}
 					}
 				}
 
 				if (!closed && !TraceMultistem3(start, BindingsToSegments[pos].Label.Segments[1].End + 1))
 				{
-					if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+					if (Labels.Last().Segments.Count() > listSize)
 					{
-						Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+						Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 					}
 
-					if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+					if (Labels.Last().Touches.Count() > touchSize)
 					{
-						Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+						Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 					}
 
 					if (BindingsToSegments[pos].Label.Type != LabelType.HELIX || pos != BindingsToSegments[pos].Label.Segments[0].Start)
@@ -302,14 +302,14 @@ namespace LabelRNA.Internal
 
 					if (!TraceMultistem3(start, temp))
 					{
-						if (Labels.Last().Segments.Count() > listSize && listSize > 0)
+						if (Labels.Last().Segments.Count() > listSize)
 						{
-							Labels.Last().Segments.RemoveRange(listSize - 1, Labels.Last().Segments.Count() - listSize);
+							Labels.Last().Segments.RemoveRange(listSize, Labels.Last().Segments.Count() - listSize);
 						}
 
-						if (Labels.Last().Touches.Count() > touchSize && touchSize > 0)
+						if (Labels.Last().Touches.Count() > touchSize)
 						{
-							Labels.Last().Touches.RemoveRange(touchSize - 1, Labels.Last().Touches.Count() - touchSize);
+							Labels.Last().Touches.RemoveRange(touchSize, Labels.Last().Touches.Count() - touchSize);
 						}
 
 						return false;
