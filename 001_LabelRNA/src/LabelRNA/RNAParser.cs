@@ -54,14 +54,14 @@ namespace LabelRNA
             parser.Parse(Pairs, SequenceLength);
             var extents = new List<Extent>();
             var extentID = 1;
-            foreach (var strElement in parser.Segments)
+            foreach (var segment in parser.Segments)
             {
-                if (strElement.Label != null)
+                if (segment.Label != null)
                 {
-                    extents.AddRange(strElement.Label.Segments.Select(e => new Extent() 
+                    extents.AddRange(segment.Label.Segments.Select(e => new Extent() 
                                                 { 
                                                     ID = extentID, 
-                                                    Ordinal = strElement.Label.Segments.IndexOf(e) + 1, 
+                                                    Ordinal = segment.Label.Segments.IndexOf(e) + 1, 
                                                     StartIndex = e.Start, 
                                                     EndIndex = e.End, 
                                                     TypeID = e.Label.Type.ToString()

@@ -380,7 +380,7 @@ namespace LabelRNA.Internal
 					label.Touches.Add(Segments[i].Label);
 					Labels.Add(label);
 
-					if (TraceMultistem1(Segments[i].Label, Segments[i].End + 1)) // pos is set to one after the end of the helix
+					if (TraceMultistem(Segments[i].Label, Segments[i].End + 1)) // pos is set to one after the end of the helix
 					{
 						label.Type = LabelType.MULTISTEM;
 						for (int j = 0; j < label.Segments.Count(); j++)
@@ -406,7 +406,7 @@ namespace LabelRNA.Internal
 					Label label = new Label();
 					label.Touches.Add(Segments[i].Label);
 					Labels.Add(label);
-					if (TraceMultistem2(Segments[i].Label, Segments[i].End + 1)) // pos is set to one after the end of the helix
+					if (TraceFivePrimeExtension(Segments[i].Label, Segments[i].End + 1)) // pos is set to one after the end of the helix
 					{
 						int nextTo = 0;
 						for (; nextTo < label.Touches.Count(); nextTo++)
@@ -447,7 +447,7 @@ namespace LabelRNA.Internal
 					Label label = new Label();
 					label.Touches.Add(Segments[i].Label);
 					Labels.Add(label);
-					if (TraceMultistem3(Segments[i].Label, Segments[i].End + 1)) // pos is set to one after the end of the helix
+					if (TraceThreePrimeExtension(Segments[i].Label, Segments[i].End + 1)) // pos is set to one after the end of the helix
 					{
 						int nextTo = 0;
 						for (; nextTo < label.Touches.Count(); nextTo++)

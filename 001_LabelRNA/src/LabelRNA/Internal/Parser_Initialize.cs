@@ -11,18 +11,18 @@ namespace LabelRNA.Internal
 			BindingsToSegments.Clear();
 			Labels.Clear();      // reset label properties
 
-			Dictionary<int, int> temp = new Dictionary<int, int>();
+			Dictionary<int, int> reversePairs = new Dictionary<int, int>();
 
 			for (int i = 0; i < sequenceLength; i++)
 			{
 				if (pairs.ContainsKey(i))
 				{
 					Bindings.Add(pairs[i]);
-					temp.Add(pairs[i], i);
+					reversePairs.Add(pairs[i], i);
 				}
-				else if (temp.ContainsKey(i))
+				else if (reversePairs.ContainsKey(i))
 				{
-					Bindings.Add(temp[i]);
+					Bindings.Add(reversePairs[i]);
 				}
 				else
 				{

@@ -4,7 +4,7 @@ namespace LabelRNA.Internal
 {
 	partial class Parser
 	{
-		internal bool TraceMultistem1(Label start, int pos)
+		internal bool TraceMultistem(Label start, int pos)
 		{
 			while (true)
 			{
@@ -45,9 +45,7 @@ namespace LabelRNA.Internal
 				int listSize = Labels.Last().Segments.Count();
 				int touchSize = Labels.Last().Touches.Count();
 
-				int temp = BindingsToSegments[pos].Label.Segments[1].End + 1;
-
-				if (!TraceMultistem1(start, temp))
+				if (!TraceMultistem(start, BindingsToSegments[pos].Label.Segments[1].End + 1))
 				{
 					if (Labels.Last().Segments.Count() > listSize)
 					{
@@ -65,9 +63,7 @@ namespace LabelRNA.Internal
 						return false;
 					}
 
-					temp = BindingsToSegments[pos].Label.Segments[0].End + 1;
-
-					if (!TraceMultistem1(start, temp))
+					if (!TraceMultistem(start, BindingsToSegments[pos].Label.Segments[0].End + 1))
 					{
 						if (Labels.Last().Segments.Count() > listSize)
 						{
@@ -100,7 +96,7 @@ namespace LabelRNA.Internal
 			return false;
 		}
 
-		internal bool TraceMultistem2(Label start, int pos)
+		internal bool TraceFivePrimeExtension(Label start, int pos)
 		{
 			while (true)
 			{
@@ -140,13 +136,10 @@ namespace LabelRNA.Internal
 
 				int listSize = Labels.Last().Segments.Count();
 				int touchSize = Labels.Last().Touches.Count();
-				int temp;
-
 
 				if (BindingsToSegments[pos].Label.Type == LabelType.KNOT)
 				{
-					temp = BindingsToSegments[pos].End + 1;
-					if (!TraceMultistem2(start, temp))
+					if (!TraceFivePrimeExtension(start, BindingsToSegments[pos].End + 1))
 					{
 						if (Labels.Last().Segments.Count() > listSize)
 						{
@@ -163,8 +156,7 @@ namespace LabelRNA.Internal
 				}
 				else
 				{
-					temp = BindingsToSegments[pos].Label.Segments[1].End + 1;
-					if (!TraceMultistem2(start, temp))
+					if (!TraceFivePrimeExtension(start, BindingsToSegments[pos].Label.Segments[1].End + 1))
 					{
 						if (Labels.Last().Segments.Count() > listSize)
 						{
@@ -182,9 +174,7 @@ namespace LabelRNA.Internal
 							return false;
 						}
 
-						temp = BindingsToSegments[pos].Label.Segments[0].End + 1;
-
-						if (!TraceMultistem2(start, temp))
+						if (!TraceFivePrimeExtension(start, BindingsToSegments[pos].Label.Segments[0].End + 1))
 						{
 							if (Labels.Last().Segments.Count() > listSize)
 							{
@@ -218,7 +208,7 @@ namespace LabelRNA.Internal
 			return false;
 		}
 
-		internal bool TraceMultistem3(Label start, int pos)
+		internal bool TraceThreePrimeExtension(Label start, int pos)
 		{
 			while (true)
 			{
@@ -263,9 +253,7 @@ namespace LabelRNA.Internal
 
 				if (BindingsToSegments[pos].Label.Type == LabelType.KNOT && pos == BindingsToSegments[pos].Label.Segments[0].Start)
 				{
-					int temp = BindingsToSegments[pos].Label.Segments[0].End + 1;
-
-					closed = TraceMultistem3(start, temp);
+					closed = TraceThreePrimeExtension(start, BindingsToSegments[pos].Label.Segments[0].End + 1);
 
 					if (!closed)
 					{
@@ -281,7 +269,7 @@ namespace LabelRNA.Internal
 					}
 				}
 
-				if (!closed && !TraceMultistem3(start, BindingsToSegments[pos].Label.Segments[1].End + 1))
+				if (!closed && !TraceThreePrimeExtension(start, BindingsToSegments[pos].Label.Segments[1].End + 1))
 				{
 					if (Labels.Last().Segments.Count() > listSize)
 					{
@@ -298,9 +286,7 @@ namespace LabelRNA.Internal
 						return false;
 					}
 
-					int temp = BindingsToSegments[pos].Label.Segments[0].End + 1;
-
-					if (!TraceMultistem3(start, temp))
+					if (!TraceThreePrimeExtension(start, BindingsToSegments[pos].Label.Segments[0].End + 1))
 					{
 						if (Labels.Last().Segments.Count() > listSize)
 						{
