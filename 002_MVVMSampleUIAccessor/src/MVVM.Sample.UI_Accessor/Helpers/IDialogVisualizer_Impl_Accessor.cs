@@ -1,0 +1,134 @@
+namespace MVVM.Sample.UI.Helpers
+{
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+    public class IDialogVisualizer_Impl : BaseShadow, IDialogVisualizer_Accessor
+    {
+        protected static PrivateType m_privateType;
+
+        static IDialogVisualizer_Impl()
+        {
+            m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Helpers.IDialogVisualizer");
+        }
+
+        public IDialogVisualizer_Impl(PrivateObject a)
+            : 
+                base(a)
+        {
+        }
+
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+
+        public static IDialogVisualizer_Impl AttachShadow(object a)
+        {
+            return new IDialogVisualizer_Impl(new PrivateObject(a, m_privateType));
+        }
+
+        [ShadowingAttribute("Register@2")]
+        public virtual void Register(string key, System.Type winType)
+        {
+            System.Type[] a = new System.Type[2];
+            object[] b = new object[2];
+            a[0] = typeof(string);
+            a[1] = typeof(System.Type);
+            b[0] = key;
+            b[1] = winType;
+            m_privateObject.Invoke("Register", a, b);
+        }
+        [ShadowingAttribute("Unregister@1")]
+        public virtual bool Unregister(string key)
+        {
+            System.Type[] a = new System.Type[1];
+            object[] b = new object[1];
+            a[0] = typeof(string);
+            b[0] = key;
+            return ((bool)(object)m_privateObject.Invoke("Unregister", a, b));
+        }
+        [ShadowingAttribute("Show@3")]
+        public virtual bool Show(string key, bool setOwner, System.EventHandler<UICompletedEventArgs> completedProc)
+        {
+            System.Type[] a = new System.Type[3];
+            object[] b = new object[3];
+            a[0] = typeof(string);
+            a[1] = typeof(bool);
+            a[2] = typeof(System.EventHandler<UICompletedEventArgs>);
+            b[0] = key;
+            b[1] = setOwner;
+            b[2] = completedProc;
+            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+        }
+        [ShadowingAttribute("ShowDialog@1")]
+        public virtual System.Nullable<bool> ShowDialog(string key)
+        {
+            System.Type[] a = new System.Type[1];
+            object[] b = new object[1];
+            a[0] = typeof(string);
+            b[0] = key;
+            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+        }
+        [ShadowingAttribute("Show@4")]
+        public virtual bool Show(string key, object state, bool setOwner, System.EventHandler<UICompletedEventArgs> completedProc)
+        {
+            System.Type[] a = new System.Type[4];
+            object[] b = new object[4];
+            a[0] = typeof(string);
+            a[1] = typeof(object);
+            a[2] = typeof(bool);
+            a[3] = typeof(System.EventHandler<UICompletedEventArgs>);
+            b[0] = key;
+            object[] d = b;
+            int e = 1;
+            object g = state;
+            if ((state != null))
+            {
+                object c = g;
+                BaseShadow f = c as BaseShadow;
+                if ((c is BaseShadow))
+                {
+                    g = f.Target;
+                }
+                else
+                {
+                    g = c;
+                }
+            }
+            d[e] = g;
+            b[2] = setOwner;
+            b[3] = completedProc;
+            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+        }
+        [ShadowingAttribute("ShowDialog@2")]
+        public virtual System.Nullable<bool> ShowDialog(string key, object state)
+        {
+            System.Type[] a = new System.Type[2];
+            object[] b = new object[2];
+            a[0] = typeof(string);
+            a[1] = typeof(object);
+            b[0] = key;
+            object[] d = b;
+            int e = 1;
+            object g = state;
+            if ((state != null))
+            {
+                object c = g;
+                BaseShadow f = c as BaseShadow;
+                if ((c is BaseShadow))
+                {
+                    g = f.Target;
+                }
+                else
+                {
+                    g = c;
+                }
+            }
+            d[e] = g;
+            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+        }
+    }
+}
