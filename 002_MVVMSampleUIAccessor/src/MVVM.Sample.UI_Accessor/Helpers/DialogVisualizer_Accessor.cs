@@ -137,23 +137,7 @@ namespace MVVM.Sample.UI.Helpers
             a[2] = typeof(bool);
             a[3] = typeof(System.EventHandler<UICompletedEventArgs>);
             b[0] = key;
-            object[] d = b;
-            int e = 1;
-            object g = state;
-            if ((state != null))
-            {
-                object c = g;
-                BaseShadow f = c as BaseShadow;
-                if ((c is BaseShadow))
-                {
-                    g = f.Target;
-                }
-                else
-                {
-                    g = c;
-                }
-            }
-            d[e] = g;
+            b[1] = (state is BaseShadow) ? ((BaseShadow)state).Target : state;
             b[2] = setOwner;
             b[3] = completedProc;
             return ((bool)(object)m_privateObject.Invoke("Show", a, b));
@@ -170,23 +154,7 @@ namespace MVVM.Sample.UI.Helpers
             a[0] = typeof(string);
             a[1] = typeof(object);
             b[0] = key;
-            object[] d = b;
-            int e = 1;
-            object g = state;
-            if ((state != null))
-            {
-                object c = g;
-                BaseShadow f = c as BaseShadow;
-                if ((c is BaseShadow))
-                {
-                    g = f.Target;
-                }
-                else
-                {
-                    g = c;
-                }
-            }
-            d[e] = g;
+            b[1] = (state is BaseShadow) ? ((BaseShadow)state).Target : state;
             return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
         }
 
@@ -204,23 +172,7 @@ namespace MVVM.Sample.UI.Helpers
             a[3] = typeof(System.EventHandler<UICompletedEventArgs>);
             a[4] = typeof(bool);
             b[0] = key;
-            object[] d = b;
-            int e = 1;
-            object g = dataContext;
-            if ((dataContext != null))
-            {
-                object c = g;
-                BaseShadow f = c as BaseShadow;
-                if ((c is BaseShadow))
-                {
-                    g = f.Target;
-                }
-                else
-                {
-                    g = c;
-                }
-            }
-            d[e] = g;
+            b[1] = (dataContext is BaseShadow) ? ((BaseShadow)dataContext).Target : dataContext;
             b[2] = setOwner;
             b[3] = completedProc;
             b[4] = isModal;

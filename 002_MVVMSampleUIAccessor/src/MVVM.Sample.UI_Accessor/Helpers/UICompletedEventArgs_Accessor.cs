@@ -58,20 +58,7 @@ namespace MVVM.Sample.UI.Helpers {
                 System.Type[] MethodParameterTypes = new System.Type[1];
                 object[] MethodParameterValues = new object[1];
                 MethodParameterTypes[0] = typeof(object);
-                object[] MethodParameterValues_0_local = MethodParameterValues;
-                int MethodParameterValues_0_local_1 = 0;
-                object MethodParameterValuesExpression_0_local = value;
-                if ((value != null)) {
-                    object MethodParameterValuesExpression_0_local_2 = MethodParameterValuesExpression_0_local;
-                    Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow MethodParameterValuesExpression_0_local_3 = MethodParameterValuesExpression_0_local_2 as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow;
-                    if ((MethodParameterValuesExpression_0_local_2 is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                        MethodParameterValuesExpression_0_local = MethodParameterValuesExpression_0_local_3.Target;
-                    }
-                    else {
-                        MethodParameterValuesExpression_0_local = MethodParameterValuesExpression_0_local_2;
-                    }
-                }
-                MethodParameterValues_0_local[MethodParameterValues_0_local_1] = ((object)(MethodParameterValuesExpression_0_local));
+                MethodParameterValues[0] = (value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)value).Target : value;
                 m_privateObject.Invoke("set_State", MethodParameterTypes, MethodParameterValues);
             }
         }

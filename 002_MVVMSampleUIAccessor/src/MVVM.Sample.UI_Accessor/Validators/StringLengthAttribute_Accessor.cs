@@ -115,23 +115,7 @@ namespace MVVM.Sample.UI.Validators
             a[0] = typeof(string);
             a[1] = typeof(object);
             b[0] = name;
-            object[] d = b;
-            int e = 1;
-            object g = newValue;
-            if ((newValue != null))
-            {
-                object c = g;
-                BaseShadow f = c as BaseShadow;
-                if ((c is BaseShadow))
-                {
-                    g = f.Target;
-                }
-                else
-                {
-                    g = c;
-                }
-            }
-            d[e] = g;
+            b[1] = (newValue is BaseShadow) ? ((BaseShadow)newValue).Target : newValue;
             return ((string)(object)m_privateObject.Invoke("Validate", a, b));
         }
 

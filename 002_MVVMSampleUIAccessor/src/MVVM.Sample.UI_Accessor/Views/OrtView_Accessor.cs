@@ -83,20 +83,7 @@ namespace MVVM.Sample.UI.Views {
             MethodParameterTypes[0] = typeof(int);
             MethodParameterTypes[1] = typeof(object);
             MethodParameterValues[0] = connectionId;
-            object[] MethodParameterValues_0_local = MethodParameterValues;
-            int MethodParameterValues_0_local_1 = 1;
-            object MethodParameterValuesExpression_0_local = target;
-            if ((target != null)) {
-                object MethodParameterValuesExpression_0_local_2 = MethodParameterValuesExpression_0_local;
-                Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow MethodParameterValuesExpression_0_local_3 = MethodParameterValuesExpression_0_local_2 as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow;
-                if ((MethodParameterValuesExpression_0_local_2 is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                    MethodParameterValuesExpression_0_local = MethodParameterValuesExpression_0_local_3.Target;
-                }
-                else {
-                    MethodParameterValuesExpression_0_local = MethodParameterValuesExpression_0_local_2;
-                }
-            }
-            MethodParameterValues_0_local[MethodParameterValues_0_local_1] = ((object)(MethodParameterValuesExpression_0_local));
+            MethodParameterValues[1] = (target is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)target).Target : target;
             m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", MethodParameterTypes, MethodParameterValues);
         }
         
