@@ -50,7 +50,7 @@ namespace MVVM.Sample.UI.Helpers
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = typeName;
-            return ((System.Type)(object)m_privateType.InvokeStatic("FindType", a, b));
+            return ((System.Type)m_privateType.InvokeStatic("FindType", a, b));
         }
 
         //------------------------------
@@ -91,7 +91,7 @@ namespace MVVM.Sample.UI.Helpers
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = key;
-            return ((bool)(object)m_privateObject.Invoke("Unregister", a, b));
+            return ((bool)m_privateObject.Invoke("Unregister", a, b));
         }
 
         //------------------------------
@@ -108,7 +108,7 @@ namespace MVVM.Sample.UI.Helpers
             b[0] = key;
             b[1] = setOwner;
             b[2] = completedProc;
-            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+            return ((bool)m_privateObject.Invoke("Show", a, b));
         }
 
         //------------------------------
@@ -121,7 +121,7 @@ namespace MVVM.Sample.UI.Helpers
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = key;
-            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+            return ((System.Nullable<bool>)m_privateObject.Invoke("ShowDialog", a, b));
         }
 
         //------------------------------
@@ -140,7 +140,7 @@ namespace MVVM.Sample.UI.Helpers
             b[1] = (state is BaseShadow) ? ((BaseShadow)state).Target : state;
             b[2] = setOwner;
             b[3] = completedProc;
-            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+            return ((bool)m_privateObject.Invoke("Show", a, b));
         }
 
         //------------------------------
@@ -155,7 +155,7 @@ namespace MVVM.Sample.UI.Helpers
             a[1] = typeof(object);
             b[0] = key;
             b[1] = (state is BaseShadow) ? ((BaseShadow)state).Target : state;
-            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+            return ((System.Nullable<bool>)m_privateObject.Invoke("ShowDialog", a, b));
         }
 
         //------------------------------
@@ -176,7 +176,7 @@ namespace MVVM.Sample.UI.Helpers
             b[2] = setOwner;
             b[3] = completedProc;
             b[4] = isModal;
-            return ((System.Windows.Window)(object)m_privateObject.Invoke("CreateWindow", a, b));
+            return ((System.Windows.Window)m_privateObject.Invoke("CreateWindow", a, b));
         }
 
         //------------------------------
@@ -198,16 +198,14 @@ namespace MVVM.Sample.UI.Helpers
         {
             get
             {
-                object a = m_privateObject.GetField("_registeredWindows");
-                System.Type b = typeof(System.Collections.Generic.Dictionary<string, System.Type>);
-                if (b.IsSubclassOf(typeof(BaseShadow)))
+                object obj = m_privateObject.GetField("_registeredWindows");
+                System.Type t = typeof(System.Collections.Generic.Dictionary<string, System.Type>);
+                if (t.IsSubclassOf(typeof(BaseShadow)))
                 {
-                    System.Reflection.MethodInfo d = b.GetMethod("AttachShadow");
-                    object[] c = new object[1];
-                    c[0] = a;
-                    a = d.Invoke(null, c);
+                    System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
+                    obj = m.Invoke(null, new object[] { obj });
                 }
-                return ((System.Collections.Generic.Dictionary<string, System.Type>)(object)((System.Collections.Generic.Dictionary<string, System.Type>)(a)));
+                return ((System.Collections.Generic.Dictionary<string, System.Type>)obj);
             }
         }
 
@@ -219,16 +217,14 @@ namespace MVVM.Sample.UI.Helpers
         {
             get
             {
-                object a = m_privateObject.GetField("_locatedVisuals");
-                System.Type b = typeof(System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>);
-                if (b.IsSubclassOf(typeof(BaseShadow)))
+                object obj = m_privateObject.GetField("_locatedVisuals");
+                System.Type t = typeof(System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>);
+                if (t.IsSubclassOf(typeof(BaseShadow)))
                 {
-                    System.Reflection.MethodInfo d = b.GetMethod("AttachShadow");
-                    object[] c = new object[1];
-                    c[0] = a;
-                    a = d.Invoke(null, c);
+                    System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
+                    obj = m.Invoke(null, new object[] { obj });
                 }
-                return ((System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>)(object)((System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>)(a)));
+                return ((System.Collections.Generic.IEnumerable<System.Lazy<object, IDialogVisualizerMetadata>>)obj);
             }
 
             set
@@ -245,7 +241,7 @@ namespace MVVM.Sample.UI.Helpers
         {
             get
             {
-                return ((bool)(object)m_privateObject.GetField("_haveLoadedVisuals"));
+                return ((bool)m_privateObject.GetField("_haveLoadedVisuals"));
             }
 
             set
@@ -262,7 +258,7 @@ namespace MVVM.Sample.UI.Helpers
         {
             get
             {
-                return ((string)(object)m_privateType.GetStaticField("MefLocatorKey"));
+                return ((string)m_privateType.GetStaticField("MefLocatorKey"));
             }
         }
     }

@@ -39,7 +39,7 @@ namespace MVVM.Sample.UI.Helpers
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_Key", a, b));
+                return ((string)m_privateObject.Invoke("get_Key", a, b));
             }
 
             [ShadowingAttribute("set_Key@1")]

@@ -54,8 +54,8 @@ Type[] paramTypes = new Type[2];
 object[] paramValues = new object[2];
 paramTypes[0] = typeof(System.ComponentModel.ListSortDirection);
 paramTypes[1] = typeof(global::MVVM.Sample.UI.Helpers.HeaderAlignment);
-paramValues[0] = (object)sortDirection;
-paramValues[1] = (object)headerAlignment;
+paramValues[0] = sortDirection;
+paramValues[1] = headerAlignment;
 return (System.Windows.DataTemplate)(m_privateType.InvokeStatic("GetGridViewHeaderTemplate", paramTypes, paramValues));
         }
 
@@ -68,7 +68,7 @@ return (System.Windows.DataTemplate)(m_privateType.InvokeStatic("GetGridViewHead
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(global::MVVM.Sample.UI.Helpers.HeaderAlignment);
-paramValues[0] = (object)headerAlignment;
+paramValues[0] = headerAlignment;
 return (System.Windows.DataTemplate)(m_privateType.InvokeStatic("GetGridViewHeaderTemplate", paramTypes, paramValues));
         }
 
@@ -81,7 +81,7 @@ return (System.Windows.DataTemplate)(m_privateType.InvokeStatic("GetGridViewHead
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(global::MVVM.Sample.UI.Helpers.HeaderAlignment);
-paramValues[0] = (object)headerAlignment;
+paramValues[0] = headerAlignment;
 return (string)(m_privateType.InvokeStatic("GetHeaderString", paramTypes, paramValues));
         }
 	}

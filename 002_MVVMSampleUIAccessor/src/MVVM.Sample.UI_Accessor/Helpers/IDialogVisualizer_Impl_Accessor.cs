@@ -48,7 +48,7 @@ namespace MVVM.Sample.UI.Helpers
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = key;
-            return ((bool)(object)m_privateObject.Invoke("Unregister", a, b));
+            return ((bool)m_privateObject.Invoke("Unregister", a, b));
         }
         [ShadowingAttribute("Show@3")]
         public virtual bool Show(string key, bool setOwner, System.EventHandler<UICompletedEventArgs> completedProc)
@@ -61,7 +61,7 @@ namespace MVVM.Sample.UI.Helpers
             b[0] = key;
             b[1] = setOwner;
             b[2] = completedProc;
-            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+            return ((bool)m_privateObject.Invoke("Show", a, b));
         }
         [ShadowingAttribute("ShowDialog@1")]
         public virtual System.Nullable<bool> ShowDialog(string key)
@@ -70,7 +70,7 @@ namespace MVVM.Sample.UI.Helpers
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = key;
-            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+            return ((System.Nullable<bool>)m_privateObject.Invoke("ShowDialog", a, b));
         }
         [ShadowingAttribute("Show@4")]
         public virtual bool Show(string key, object state, bool setOwner, System.EventHandler<UICompletedEventArgs> completedProc)
@@ -85,7 +85,7 @@ namespace MVVM.Sample.UI.Helpers
             b[1] = (state is BaseShadow) ? ((BaseShadow)state).Target : state;
             b[2] = setOwner;
             b[3] = completedProc;
-            return ((bool)(object)m_privateObject.Invoke("Show", a, b));
+            return ((bool)m_privateObject.Invoke("Show", a, b));
         }
         [ShadowingAttribute("ShowDialog@2")]
         public virtual System.Nullable<bool> ShowDialog(string key, object state)
@@ -96,7 +96,7 @@ namespace MVVM.Sample.UI.Helpers
             a[1] = typeof(object);
             b[0] = key;
             b[1] = (state is BaseShadow) ? ((BaseShadow)state).Target : state;
-            return ((System.Nullable<bool>)(object)m_privateObject.Invoke("ShowDialog", a, b));
+            return ((System.Nullable<bool>)m_privateObject.Invoke("ShowDialog", a, b));
         }
     }
 }

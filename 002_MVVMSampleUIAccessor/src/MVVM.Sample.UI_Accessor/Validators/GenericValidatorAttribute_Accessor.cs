@@ -63,7 +63,7 @@ return (Type)(m_privateObject.Invoke(@"get_ValidatorType", paramTypes, paramValu
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(Type);
-paramValues[0] = (object)value;
+paramValues[0] = value;
 m_privateObject.Invoke(@"set_ValidatorType", paramTypes, paramValues);
 			}
 		}
@@ -86,7 +86,7 @@ return (string)(m_privateObject.Invoke(@"get_DisplayName", paramTypes, paramValu
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(string);
-paramValues[0] = (object)value;
+paramValues[0] = value;
 m_privateObject.Invoke(@"set_DisplayName", paramTypes, paramValues);
 			}
 		}
@@ -101,7 +101,7 @@ m_privateObject.Invoke(@"set_DisplayName", paramTypes, paramValues);
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(string);
-paramValues[0] = (object)name;
+paramValues[0] = name;
 return (string)(m_privateObject.Invoke(@"RealName", paramTypes, paramValues));
 		}
 
@@ -115,8 +115,8 @@ Type[] paramTypes = new Type[2];
 object[] paramValues = new object[2];
 paramTypes[0] = typeof(string);
 paramTypes[1] = typeof(object);
-paramValues[0] = (object)name;
-paramValues[1] = (object)(((newValue != null) && (newValue is BaseShadow)) ? ((BaseShadow)newValue).Target : newValue);
+paramValues[0] = name;
+paramValues[1] = ((newValue != null) && (newValue is BaseShadow)) ? ((BaseShadow)newValue).Target : newValue;
 return (string)(m_privateObject.Invoke(@"Validate", paramTypes, paramValues));
 		}
 		///<summary>

@@ -53,8 +53,8 @@ Type[] paramTypes = new Type[2];
 object[] paramValues = new object[2];
 paramTypes[0] = typeof(string);
 paramTypes[1] = typeof(object);
-paramValues[0] = (object)name;
-paramValues[1] = (object)(((newValue != null) && (newValue is BaseShadow)) ? ((BaseShadow)newValue).Target : newValue);
+paramValues[0] = name;
+paramValues[1] = ((newValue != null) && (newValue is BaseShadow)) ? ((BaseShadow)newValue).Target : newValue;
 return (string)(m_privateObject.Invoke(@"Validate", paramTypes, paramValues));
 		}
 	}

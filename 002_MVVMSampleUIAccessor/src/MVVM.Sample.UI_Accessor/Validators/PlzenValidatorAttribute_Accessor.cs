@@ -39,7 +39,7 @@ namespace MVVM.Sample.UI.Validators
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_DisplayName", a, b));
+                return ((string)m_privateObject.Invoke("get_DisplayName", a, b));
             }
 
             [ShadowingAttribute("set_DisplayName@1")]
@@ -60,7 +60,7 @@ namespace MVVM.Sample.UI.Validators
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = name;
-            return ((string)(object)m_privateObject.Invoke("RealName", a, b));
+            return ((string)m_privateObject.Invoke("RealName", a, b));
         }
 
         [ShadowingAttribute("Validate@2")]
@@ -72,7 +72,7 @@ namespace MVVM.Sample.UI.Validators
             a[1] = typeof(object);
             b[0] = name;
             b[1] = (newValue is BaseShadow) ? ((BaseShadow)newValue).Target : newValue;
-            return ((string)(object)m_privateObject.Invoke("Validate", a, b));
+            return ((string)m_privateObject.Invoke("Validate", a, b));
         }
 
         [ShadowingAttribute("_displayName")]
@@ -80,7 +80,7 @@ namespace MVVM.Sample.UI.Validators
         {
             get
             {
-                return ((string)(object)m_privateObject.GetField("_displayName"));
+                return ((string)m_privateObject.GetField("_displayName"));
             }
 
             set

@@ -39,7 +39,7 @@ namespace MVVM.Sample.UI.Validators
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((int)(object)m_privateObject.Invoke("get_Minimum", a, b));
+                return ((int)m_privateObject.Invoke("get_Minimum", a, b));
             }
 
             [ShadowingAttribute("set_Minimum@1")]
@@ -61,7 +61,7 @@ namespace MVVM.Sample.UI.Validators
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((int)(object)m_privateObject.Invoke("get_Maximum", a, b));
+                return ((int)m_privateObject.Invoke("get_Maximum", a, b));
             }
 
             [ShadowingAttribute("set_Maximum@1")]
@@ -83,7 +83,7 @@ namespace MVVM.Sample.UI.Validators
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_DisplayName", a, b));
+                return ((string)m_privateObject.Invoke("get_DisplayName", a, b));
             }
 
             [ShadowingAttribute("set_DisplayName@1")]
@@ -104,7 +104,7 @@ namespace MVVM.Sample.UI.Validators
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = name;
-            return ((string)(object)m_privateObject.Invoke("RealName", a, b));
+            return ((string)m_privateObject.Invoke("RealName", a, b));
         }
 
         [ShadowingAttribute("Validate@2")]
@@ -116,7 +116,7 @@ namespace MVVM.Sample.UI.Validators
             a[1] = typeof(object);
             b[0] = name;
             b[1] = (newValue is BaseShadow) ? ((BaseShadow)newValue).Target : newValue;
-            return ((string)(object)m_privateObject.Invoke("Validate", a, b));
+            return ((string)m_privateObject.Invoke("Validate", a, b));
         }
 
         [ShadowingAttribute("_min")]
@@ -124,7 +124,7 @@ namespace MVVM.Sample.UI.Validators
         {
             get
             {
-                return ((int)(object)m_privateObject.GetField("_min"));
+                return ((int)m_privateObject.GetField("_min"));
             }
 
             set
@@ -138,7 +138,7 @@ namespace MVVM.Sample.UI.Validators
         {
             get
             {
-                return ((int)(object)m_privateObject.GetField("_max"));
+                return ((int)m_privateObject.GetField("_max"));
             }
 
             set
@@ -152,7 +152,7 @@ namespace MVVM.Sample.UI.Validators
         {
             get
             {
-                return ((string)(object)m_privateObject.GetField("_displayName"));
+                return ((string)m_privateObject.GetField("_displayName"));
             }
 
             set

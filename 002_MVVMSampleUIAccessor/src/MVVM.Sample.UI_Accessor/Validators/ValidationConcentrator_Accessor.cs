@@ -55,9 +55,9 @@ object[] paramValues = new object[3];
 paramTypes[0] = typeof(string);
 paramTypes[1] = typeof(string);
 paramTypes[2] = typeof(string);
-paramValues[0] = (object)propertyName;
-paramValues[1] = (object)strError;
-paramValues[2] = (object)result;
+paramValues[0] = propertyName;
+paramValues[1] = strError;
+paramValues[2] = result;
 m_privateObject.Invoke(@"UpdateValidationResult", paramTypes, paramValues);
 		}
 

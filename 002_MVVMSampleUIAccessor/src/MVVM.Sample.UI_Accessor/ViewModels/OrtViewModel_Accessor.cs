@@ -63,7 +63,7 @@ return (string)(m_privateObject.Invoke(@"get_Ort", paramTypes, paramValues));
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(string);
-paramValues[0] = (object)value;
+paramValues[0] = value;
 m_privateObject.Invoke(@"set_Ort", paramTypes, paramValues);
 			}
 		}
@@ -86,7 +86,7 @@ return (string)(m_privateObject.Invoke(@"get_Plzen", paramTypes, paramValues));
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(string);
-paramValues[0] = (object)value;
+paramValues[0] = value;
 m_privateObject.Invoke(@"set_Plzen", paramTypes, paramValues);
 			}
 		}
@@ -109,7 +109,7 @@ return (string)(m_privateObject.Invoke(@"get_Gemeinde", paramTypes, paramValues)
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(string);
-paramValues[0] = (object)value;
+paramValues[0] = value;
 m_privateObject.Invoke(@"set_Gemeinde", paramTypes, paramValues);
 			}
 		}
@@ -132,7 +132,7 @@ return (string)(m_privateObject.Invoke(@"get_Bezirk", paramTypes, paramValues));
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(string);
-paramValues[0] = (object)value;
+paramValues[0] = value;
 m_privateObject.Invoke(@"set_Bezirk", paramTypes, paramValues);
 			}
 		}
@@ -155,7 +155,7 @@ return (string)(m_privateObject.Invoke(@"get_Bundesland", paramTypes, paramValue
 Type[] paramTypes = new Type[1];
 object[] paramValues = new object[1];
 paramTypes[0] = typeof(string);
-paramValues[0] = (object)value;
+paramValues[0] = value;
 m_privateObject.Invoke(@"set_Bundesland", paramTypes, paramValues);
 			}
 		}
@@ -172,9 +172,9 @@ object[] paramValues = new object[3];
 paramTypes[0] = typeof(string);
 paramTypes[1] = typeof(object);
 paramTypes[2] = typeof(string);
-paramValues[0] = (object)propertyName;
-paramValues[1] = (object)(((instance != null) && (instance is BaseShadow)) ? ((BaseShadow)instance).Target : instance);
-paramValues[2] = (object)errorText;
+paramValues[0] = propertyName;
+paramValues[1] = ((instance != null) && (instance is BaseShadow)) ? ((BaseShadow)instance).Target : instance;
+paramValues[2] = errorText;
 return (string)(m_privateObject.Invoke(@"ValidateOverride", paramTypes, paramValues));
 		}
 

@@ -447,7 +447,7 @@ namespace MVVM.Sample.UI.ViewModels
 					MethodInfo m = t.GetMethod("AttachShadow");
 					obj = m.Invoke(null, new object[] { obj });
 				}
-				return (ObservableCollection<IOrt>)(Object)((ObservableCollection<IOrt>)obj);
+				return (ObservableCollection<IOrt>)obj;
 			}
 			set
 			{

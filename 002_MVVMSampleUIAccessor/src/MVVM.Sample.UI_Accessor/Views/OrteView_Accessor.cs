@@ -65,8 +65,8 @@ Type[] paramTypes = new Type[2];
 object[] paramValues = new object[2];
 paramTypes[0] = typeof(Type);
 paramTypes[1] = typeof(string);
-paramValues[0] = (object)delegateType;
-paramValues[1] = (object)handler;
+paramValues[0] = delegateType;
+paramValues[1] = handler;
 return (Delegate)(m_privateObject.Invoke(@"_CreateDelegate", paramTypes, paramValues));
 		}
 
@@ -80,8 +80,8 @@ Type[] paramTypes = new Type[2];
 object[] paramValues = new object[2];
 paramTypes[0] = typeof(int);
 paramTypes[1] = typeof(object);
-paramValues[0] = (object)connectionId;
-paramValues[1] = (object)(((target != null) && (target is BaseShadow)) ? ((BaseShadow)target).Target : target);
+paramValues[0] = connectionId;
+paramValues[1] = ((target != null) && (target is BaseShadow)) ? ((BaseShadow)target).Target : target;
 m_privateObject.Invoke(@"System.Windows.Markup.IComponentConnector.Connect", paramTypes, paramValues);
 		}
 		///<summary>
