@@ -24,8 +24,8 @@ namespace MVVM.Sample.UI.Helpers
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null","MVVM.Sample.UI.Helpers.Helper");
         }
 
-        public Helper_Accessor(PrivateObject a) : 
-                base(a)
+        public Helper_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
 
@@ -37,9 +37,9 @@ namespace MVVM.Sample.UI.Helpers
             }
         }
 
-        public static Helper_Accessor AttachShadow(object a)
+        public static Helper_Accessor AttachShadow(object targetToShadow)
         {
-            return new Helper_Accessor(new PrivateObject(a, m_privateType));
+            return new Helper_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
 
         #region Accessor for InDesignMode
@@ -124,8 +124,8 @@ namespace MVVM.Sample.UI.Helpers
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null","MVVM.Sample.UI.Helpers.HeaderTemplateManager");
         }
 
-        public HeaderTemplateManager_Accessor(PrivateObject a) : 
-                base(a)
+        public HeaderTemplateManager_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
 
@@ -137,9 +137,9 @@ namespace MVVM.Sample.UI.Helpers
             }
         }
 
-        public static HeaderTemplateManager_Accessor AttachShadow(object a)
+        public static HeaderTemplateManager_Accessor AttachShadow(object targetToShadow)
         {
-            return new HeaderTemplateManager_Accessor(new PrivateObject(a, m_privateType));
+            return new HeaderTemplateManager_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         
         #region Accessor for ColumnHeaderClickCommand
@@ -372,8 +372,8 @@ namespace MVVM.Sample.UI.Helpers
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null","MVVM.Sample.UI.Helpers.Globals");
         }
 
-        public Globals_Accessor(PrivateObject a) : 
-                base(a)
+        public Globals_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
 
@@ -385,9 +385,9 @@ namespace MVVM.Sample.UI.Helpers
             }
         }
 
-        public static Globals_Accessor AttachShadow(object a)
+        public static Globals_Accessor AttachShadow(object targetToShadow)
         {
-            return new Globals_Accessor(new PrivateObject(a, m_privateType));
+            return new Globals_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         
         #region Accessor for SpeichernText
@@ -431,8 +431,8 @@ namespace MVVM.Sample.UI.Helpers
                 m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null","MVVM.Sample.UI.Helpers.Globals+OpenMode");
             }
 
-            public OpenMode(PrivateObject a) : 
-                    base(a)
+            public OpenMode(PrivateObject target) : 
+                    base(target)
             {
             }
 
@@ -449,9 +449,9 @@ namespace MVVM.Sample.UI.Helpers
                 }
             }
 
-            public static Globals_Accessor.OpenMode AttachShadow(object a)
+            public static Globals_Accessor.OpenMode AttachShadow(object targetToShadow)
             {
-                return new Globals_Accessor.OpenMode(new PrivateObject(a, m_privateType));
+                return new Globals_Accessor.OpenMode(new PrivateObject(targetToShadow, m_privateType));
             }
             
             #region Accessor for value__
@@ -513,8 +513,8 @@ namespace MVVM.Sample.UI.Attached
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null","MVVM.Sample.UI.Attached.MARGINS");
         }
 
-        public MARGINS_Accessor(PrivateObject a) : 
-                base(a)
+        public MARGINS_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
 
@@ -531,9 +531,9 @@ namespace MVVM.Sample.UI.Attached
             }
         }
 
-        public static MARGINS_Accessor AttachShadow(object a)
+        public static MARGINS_Accessor AttachShadow(object targetToShadow)
         {
-            return new MARGINS_Accessor(new PrivateObject(a, m_privateType));
+            return new MARGINS_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         
         #region Accessor for cxLeftWidth
@@ -610,8 +610,8 @@ namespace MVVM.Sample.UI.Attached
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null","MVVM.Sample.UI.Attached.GlassEffect");
         }
 
-        public GlassEffect_Accessor(PrivateObject a) : 
-                base(a)
+        public GlassEffect_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
 
@@ -623,9 +623,9 @@ namespace MVVM.Sample.UI.Attached
             }
         }
 
-        public static GlassEffect_Accessor AttachShadow(object a)
+        public static GlassEffect_Accessor AttachShadow(object targetToShadow)
         {
-            return new GlassEffect_Accessor(new PrivateObject(a, m_privateType));
+            return new GlassEffect_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         
         #region Accessor for DwmIsCompositionEnabled

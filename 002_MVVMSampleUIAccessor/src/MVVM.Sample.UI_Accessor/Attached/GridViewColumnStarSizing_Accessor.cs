@@ -27,8 +27,8 @@ namespace MVVM.Sample.UI.Attached
 			m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Attached.GridViewColumnStarSizing");
         }
 
-        public GridViewColumnStarSizing_Accessor(PrivateObject a) : 
-                base(a)
+        public GridViewColumnStarSizing_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
         
@@ -42,9 +42,9 @@ namespace MVVM.Sample.UI.Attached
         #endregion
         
         #region Ctor Accessor
-        public static GridViewColumnStarSizing_Accessor AttachShadow(object a)
+        public static GridViewColumnStarSizing_Accessor AttachShadow(object targetToShadow)
         {
-            return new GridViewColumnStarSizing_Accessor(new PrivateObject(a, m_privateType));
+            return new GridViewColumnStarSizing_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         #endregion
 

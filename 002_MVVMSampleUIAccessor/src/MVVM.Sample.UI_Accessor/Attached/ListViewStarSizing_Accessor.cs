@@ -27,8 +27,8 @@ namespace MVVM.Sample.UI.Attached
 			m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Attached.ListViewStarSizing");
         }
 
-        public ListViewStarSizing_Accessor(PrivateObject a) : 
-                base(a)
+        public ListViewStarSizing_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
         
@@ -42,9 +42,9 @@ namespace MVVM.Sample.UI.Attached
         #endregion
         
         #region Ctor Accessor
-        public static ListViewStarSizing_Accessor AttachShadow(object a)
+        public static ListViewStarSizing_Accessor AttachShadow(object targetToShadow)
         {
-            return new ListViewStarSizing_Accessor(new PrivateObject(a, m_privateType));
+            return new ListViewStarSizing_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         #endregion
 

@@ -18,9 +18,9 @@ namespace MVVM.Sample.UI.Helpers
         // ----------------------------------------
         // Constructor
 
-        public DialogVisualizer_Accessor(PrivateObject a)
+        public DialogVisualizer_Accessor(PrivateObject target)
             : 
-                base(a)
+                base(target)
         {
         }
 
@@ -35,9 +35,9 @@ namespace MVVM.Sample.UI.Helpers
             }
         }
 
-        public static DialogVisualizer_Accessor AttachShadow(object a)
+        public static DialogVisualizer_Accessor AttachShadow(object targetToShadow)
         {
-            return new DialogVisualizer_Accessor(new PrivateObject(a, m_privateType));
+            return new DialogVisualizer_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
 
         //------------------------------

@@ -12,9 +12,9 @@ namespace MVVM.Sample.UI.Helpers
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Helpers.ExportDialogVisualizerAttribute");
         }
 
-        public ExportDialogVisualizerAttribute_Accessor(PrivateObject a)
+        public ExportDialogVisualizerAttribute_Accessor(PrivateObject target)
             : 
-                base(a)
+                base(target)
         {
         }
 
@@ -26,9 +26,9 @@ namespace MVVM.Sample.UI.Helpers
             }
         }
 
-        public static ExportDialogVisualizerAttribute_Accessor AttachShadow(object a)
+        public static ExportDialogVisualizerAttribute_Accessor AttachShadow(object targetToShadow)
         {
-            return new ExportDialogVisualizerAttribute_Accessor(new PrivateObject(a, m_privateType));
+            return new ExportDialogVisualizerAttribute_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
 
         [ShadowingAttribute("Key")]

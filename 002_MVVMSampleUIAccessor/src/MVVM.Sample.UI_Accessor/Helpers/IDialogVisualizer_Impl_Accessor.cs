@@ -11,9 +11,9 @@ namespace MVVM.Sample.UI.Helpers
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Helpers.IDialogVisualizer");
         }
 
-        public IDialogVisualizer_Impl(PrivateObject a)
+        public IDialogVisualizer_Impl(PrivateObject target)
             : 
-                base(a)
+                base(target)
         {
         }
 
@@ -25,9 +25,9 @@ namespace MVVM.Sample.UI.Helpers
             }
         }
 
-        public static IDialogVisualizer_Impl AttachShadow(object a)
+        public static IDialogVisualizer_Impl AttachShadow(object targetToShadow)
         {
-            return new IDialogVisualizer_Impl(new PrivateObject(a, m_privateType));
+            return new IDialogVisualizer_Impl(new PrivateObject(targetToShadow, m_privateType));
         }
 
         [ShadowingAttribute("Register@2")]

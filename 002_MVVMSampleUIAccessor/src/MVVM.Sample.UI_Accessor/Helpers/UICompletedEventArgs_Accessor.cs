@@ -26,9 +26,9 @@ namespace MVVM.Sample.UI.Helpers {
         /// <summary>
         ///Initializes a new instance of the UICompletedEventArgs_Accessor class that can use an existing instance as its shadow.
         ///</summary>
-        /// <param name="a">A PrivateObject to use as the shadow.</param>
-        public UICompletedEventArgs_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a) {
+        /// <param name="target">A PrivateObject to use as the shadow.</param>
+        public UICompletedEventArgs_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target) : 
+                base(target) {
         }
         
         /// <summary>
@@ -43,8 +43,8 @@ namespace MVVM.Sample.UI.Helpers {
         /// <summary>
         ///Shadows instances of the UICompletedEventArgs_Accessor type as UICompletedEventArgs objects.
         ///</summary>
-        public static UICompletedEventArgs_Accessor AttachShadow(object a) {
-            return new UICompletedEventArgs_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+        public static UICompletedEventArgs_Accessor AttachShadow(object targetToShadow) {
+            return new UICompletedEventArgs_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(targetToShadow, m_privateType));
         }
 
         /// <summary>

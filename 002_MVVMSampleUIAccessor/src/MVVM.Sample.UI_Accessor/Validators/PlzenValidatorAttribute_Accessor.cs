@@ -12,9 +12,9 @@ namespace MVVM.Sample.UI.Validators
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Validators.PlzenValidatorAttribute");
         }
 
-        public PlzenValidatorAttribute_Accessor(PrivateObject a)
+        public PlzenValidatorAttribute_Accessor(PrivateObject target)
             : 
-                base(a)
+                base(target)
         {
         }
 
@@ -26,9 +26,9 @@ namespace MVVM.Sample.UI.Validators
             }
         }
 
-        public static PlzenValidatorAttribute_Accessor AttachShadow(object a)
+        public static PlzenValidatorAttribute_Accessor AttachShadow(object targetToShadow)
         {
-            return new PlzenValidatorAttribute_Accessor(new PrivateObject(a, m_privateType));
+            return new PlzenValidatorAttribute_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
 
         [ShadowingAttribute("DisplayName")]

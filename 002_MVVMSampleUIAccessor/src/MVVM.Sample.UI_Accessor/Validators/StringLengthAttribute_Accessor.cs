@@ -12,9 +12,9 @@ namespace MVVM.Sample.UI.Validators
             m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.Validators.StringLengthAttribute");
         }
 
-        public StringLengthAttribute_Accessor(PrivateObject a)
+        public StringLengthAttribute_Accessor(PrivateObject target)
             : 
-                base(a)
+                base(target)
         {
         }
 
@@ -26,9 +26,9 @@ namespace MVVM.Sample.UI.Validators
             }
         }
 
-        public static StringLengthAttribute_Accessor AttachShadow(object a)
+        public static StringLengthAttribute_Accessor AttachShadow(object targetToShadow)
         {
-            return new StringLengthAttribute_Accessor(new PrivateObject(a, m_privateType));
+            return new StringLengthAttribute_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
 
         [ShadowingAttribute("Minimum")]

@@ -26,9 +26,9 @@ namespace MVVM.Sample.UI.ViewModels {
         /// <summary>
         ///Initializes a new instance of the FrageViewModel_Accessor class that can use an existing instance as its shadow.
         ///</summary>
-        /// <param name="a">A PrivateObject to use as the shadow.</param>
-        public FrageViewModel_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a) {
+        /// <param name="target">A PrivateObject to use as the shadow.</param>
+        public FrageViewModel_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target) : 
+                base(target) {
         }
         
         /// <summary>
@@ -43,8 +43,8 @@ namespace MVVM.Sample.UI.ViewModels {
         /// <summary>
         ///Shadows instances of the FrageViewModel_Accessor type as FrageViewModel objects.
         ///</summary>
-        public static FrageViewModel_Accessor AttachShadow(object a) {
-            return new FrageViewModel_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+        public static FrageViewModel_Accessor AttachShadow(object targetToShadow) {
+            return new FrageViewModel_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(targetToShadow, m_privateType));
         }
         
         /// <summary>

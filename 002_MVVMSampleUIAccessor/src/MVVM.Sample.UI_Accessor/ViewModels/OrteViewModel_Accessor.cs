@@ -27,8 +27,8 @@ namespace MVVM.Sample.UI.ViewModels
 			m_privateType = new PrivateType("MVVM.Sample.UI, Version=0.0.0.1, Culture=neutral, PublicKeyToken=null", "MVVM.Sample.UI.ViewModels.OrteViewModel");
         }
 
-        public OrteViewModel_Accessor(PrivateObject a) : 
-                base(a)
+        public OrteViewModel_Accessor(PrivateObject target) : 
+                base(target)
         {
         }
         
@@ -42,9 +42,9 @@ namespace MVVM.Sample.UI.ViewModels
         #endregion
         
         #region Ctor Accessor
-        public static OrteViewModel_Accessor AttachShadow(object a)
+        public static OrteViewModel_Accessor AttachShadow(object targetToShadow)
         {
-            return new OrteViewModel_Accessor(new PrivateObject(a, m_privateType));
+            return new OrteViewModel_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         #endregion
 

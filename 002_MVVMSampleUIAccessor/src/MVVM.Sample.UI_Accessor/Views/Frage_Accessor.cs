@@ -46,8 +46,8 @@ namespace MVVM.Sample.UI.Views {
         /// <summary>
         ///Initialisiert einen neuen Accessor mit dem angegebenen Basisobjekt.
         ///</summary>
-public Frage_Accessor(PrivateObject a) : 
-                base(a) {
+public Frage_Accessor(PrivateObject target) : 
+                base(target) {
         }
         #endregion
             
@@ -55,8 +55,8 @@ public Frage_Accessor(PrivateObject a) :
         /// <summary>
         ///Erstellt eine neue Instanz dieses Accessors und stellt diese bereit.
         ///</summary>
-        public static Frage_Accessor AttachShadow(object a) {
-            return new Frage_Accessor(new PrivateObject(a, m_privateType));
+        public static Frage_Accessor AttachShadow(object targetToShadow) {
+            return new Frage_Accessor(new PrivateObject(targetToShadow, m_privateType));
         }
         #endregion
 

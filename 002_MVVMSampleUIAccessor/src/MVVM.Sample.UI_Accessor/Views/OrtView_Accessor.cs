@@ -26,9 +26,9 @@ namespace MVVM.Sample.UI.Views {
         /// <summary>
         ///Initializes a new instance of the OrtView_Accessor class that can use an existing instance as its shadow.
         ///</summary>
-        /// <param name="a">A PrivateObject to use as the shadow.</param>
-        public OrtView_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a) {
+        /// <param name="target">A PrivateObject to use as the shadow.</param>
+        public OrtView_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target) : 
+                base(target) {
         }
         
         /// <summary>
@@ -43,8 +43,8 @@ namespace MVVM.Sample.UI.Views {
         /// <summary>
         ///Shadows instances of the OrtView_Accessor type as OrtView objects.
         ///</summary>
-        public static OrtView_Accessor AttachShadow(object a) {
-            return new OrtView_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+        public static OrtView_Accessor AttachShadow(object targetToShadow) {
+            return new OrtView_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(targetToShadow, m_privateType));
         }
         
         /// <summary>
